@@ -10,6 +10,8 @@ namespace ArtistHeadLibrary
         public static Bitmap GetBitmapResource(string bmpName)
         {
             Bitmap orgBmp = (Bitmap)GetObjectResource(bmpName);
+            if (orgBmp == null)
+                return null;
             // The copy has its own pixel data, so callers may change or dispose it without
             // touching the bitmap held by the resource manager.
             return new Bitmap(orgBmp, orgBmp.Size);
