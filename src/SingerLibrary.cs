@@ -8,9 +8,8 @@ namespace ArtistHeadLibrary {
     /// </summary>
     /// <param name="name">歌手名 例： BTS.bmp</param>
     public static Bitmap GetSingerHead(string name) {
-      Bitmap bitmap = null;
       // Exact name is tried first so a correctly cased request costs one lookup.
-      bitmap = ResourceHelper.GetBitmapResource( name);
+      Bitmap bitmap = ResourceHelper.GetBitmapResource( name);
       if (bitmap != null)
         return bitmap;
 
